@@ -10,6 +10,7 @@ class Program {
         { "DataSetBalanceReceivableFollow", () => new MODEL.DataSetBalanceReceivableFollow() },
         { "DataSetSalePriceTemplate", () => new MODEL.DataSetSalePriceTemplate() },
         { "DataSetCsPortGoodsSalePriceObreFen", () => new MODEL.DataSetCsPortGoodsSalePriceObreFen() },
+        { "DataSetCustLinkmanInfo", () => new MODEL.DataSetCustLinkmanInfo() },
     };
 
     static int Main(string[] args) {
