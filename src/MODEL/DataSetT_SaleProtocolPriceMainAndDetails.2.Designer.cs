@@ -9,6 +9,217 @@ namespace MODEL {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class V_SaleProtocolPriceMainDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnRP_BusinessType;
+            
+            private global::System.Data.DataColumn columnRP_Name;
+            
+            private global::System.Data.DataColumn columnRP_Cust_Code;
+            
+            private global::System.Data.DataColumn columnRP_Cust_Name;
+            
+            private global::System.Data.DataColumn columnRP_Start_Date;
+            
+            private global::System.Data.DataColumn columnRP_End_Date;
+            
+            private global::System.Data.DataColumn columnRP_Currency;
+            
+            private global::System.Data.DataColumn columnRP_Flag;
+            
+            private global::System.Data.DataColumn columnRP_Finance_Flag;
+            
+            private global::System.Data.DataColumn columnRP_Remk;
+            
+            private global::System.Data.DataColumn columnRecorder;
+            
+            private global::System.Data.DataColumn columnRecordDate;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnModifyDate;
+            
+            private global::System.Data.DataColumn columnRecorder_Finance;
+            
+            private global::System.Data.DataColumn columnRecordDate_Finance;
+            
+            private global::System.Data.DataColumn columnMain_Business_Man;
+            
+            private global::System.Data.DataColumn columnRP_NO;
+            
+            private global::System.Data.DataColumn columnHighSpeedFlag;
+            
+            private global::System.Data.DataColumn columnVolumeWeightRate;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_SaleProtocolPriceMainDataTable() {
+                this.TableName = "V_SaleProtocolPriceMain";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_SaleProtocolPriceMainDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_SaleProtocolPriceMainDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_BusinessTypeColumn {
+                get {
+                    return this.columnRP_BusinessType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_NameColumn {
+                get {
+                    return this.columnRP_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_Cust_CodeColumn {
+                get {
+                    return this.columnRP_Cust_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_Cust_NameColumn {
+                get {
+                    return this.columnRP_Cust_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_Start_DateColumn {
+                get {
+                    return this.columnRP_Start_Date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_End_DateColumn {
+                get {
+                    return this.columnRP_End_Date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_CurrencyColumn {
+                get {
+                    return this.columnRP_Currency;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_FlagColumn {
+                get {
+                    return this.columnRP_Flag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_Finance_FlagColumn {
+                get {
+                    return this.columnRP_Finance_Flag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_RemkColumn {
+                get {
+                    return this.columnRP_Remk;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Recorder_FinanceColumn {
+                get {
+                    return this.columnRecorder_Finance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDate_FinanceColumn {
+                get {
+                    return this.columnRecordDate_Finance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Main_Business_ManColumn {
+                get {
+                    return this.columnMain_Business_Man;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RP_NOColumn {
+                get {
+                    return this.columnRP_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HighSpeedFlagColumn {
+                get {
+                    return this.columnHighSpeedFlag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeWeightRateColumn {
+                get {
+                    return this.columnVolumeWeightRate;
+                }
+            }
+            
             [global::System.ComponentModel.Browsable(false)]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Count {
