@@ -6,7 +6,573 @@ namespace SoftSales.MODEL {
         /// <summary>
         ///表示在强类型数据集中T_CsPortGoodsSalePrice的行。
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CsPortGoodsSalePriceRow : global::System.Data.DataRow {
+            private T_CsPortGoodsSalePriceDataTable tableT_CsPortGoodsSalePrice;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CsPortGoodsSalePriceRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_CsPortGoodsSalePrice = ((T_CsPortGoodsSalePriceDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Cust_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_Cust_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Cust_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Cust_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Cust_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_Cust_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Cust_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Cust_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_BusinessType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_BusinessTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_BusinessType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_BusinessTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RP_Start_Date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CsPortGoodsSalePrice.RP_Start_DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Start_Date”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Start_DateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RP_End_Date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CsPortGoodsSalePrice.RP_End_DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_End_Date”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_End_DateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Currency {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_CurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Currency”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_CurrencyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Safety_Flag {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_Safety_FlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Safety_Flag”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Safety_FlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RP_Safety_Rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CsPortGoodsSalePrice.RP_Safety_RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Safety_Rate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Safety_RateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RP_Safety_Min {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CsPortGoodsSalePrice.RP_Safety_MinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Safety_Min”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Safety_MinColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_TruckSafety_Flag {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_TruckSafety_FlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_TruckSafety_Flag”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_TruckSafety_FlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_TruckSafety_Person {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_TruckSafety_PersonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_TruckSafety_Person”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_TruckSafety_PersonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_ReturnWayBill_Flag {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_ReturnWayBill_FlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_ReturnWayBill_Flag”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_ReturnWayBill_FlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_ReturnWayBill_Week {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_ReturnWayBill_WeekColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_ReturnWayBill_Week”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_ReturnWayBill_WeekColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_ReturnWayBill_Way {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_ReturnWayBill_WayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_ReturnWayBill_Way”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_ReturnWayBill_WayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Flag {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_FlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Flag”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_FlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Finance_Flag {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_Finance_FlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Finance_Flag”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_Finance_FlagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Recorder_Finance {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.Recorder_FinanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“Recorder_Finance”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.Recorder_FinanceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RecordDate_Finance {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CsPortGoodsSalePrice.RecordDate_FinanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RecordDate_Finance”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RecordDate_FinanceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RP_RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_Remark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_RemarkColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Recorder {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.RecorderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“Recorder”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RecorderColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RecordDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CsPortGoodsSalePrice.RecordDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RecordDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RecordDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Modifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsSalePrice.ModifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“Modifier”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.ModifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ModifyDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CsPortGoodsSalePrice.ModifyDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“ModifyDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.ModifyDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RP_SafetyAddFree {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CsPortGoodsSalePrice.RP_SafetyAddFreeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsSalePrice”中列“RP_SafetyAddFree”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsSalePrice.RP_SafetyAddFreeColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///指示 RP_NO 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_NONull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_NOColumn);
+            }
+
+            /// <summary>
+            ///将 RP_NO 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_NONull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_NOColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Name 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_NameNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_NameColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Name 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_NameNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_NameColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Cust_Code 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_Cust_CodeNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_Cust_CodeColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Cust_Code 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_Cust_CodeNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_Cust_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Cust_Name 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_Cust_NameNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_Cust_NameColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Cust_Name 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_Cust_NameNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_Cust_NameColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_BusinessType 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_BusinessTypeNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_BusinessTypeColumn);
+            }
+
+            /// <summary>
+            ///将 RP_BusinessType 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_BusinessTypeNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_BusinessTypeColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Start_Date 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_Start_DateNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_Start_DateColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Start_Date 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_Start_DateNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_Start_DateColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_End_Date 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_End_DateNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_End_DateColumn);
+            }
+
+            /// <summary>
+            ///将 RP_End_Date 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_End_DateNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_End_DateColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Currency 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_CurrencyNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_CurrencyColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Currency 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_CurrencyNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_CurrencyColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Safety_Flag 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_Safety_FlagNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_Safety_FlagColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Safety_Flag 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_Safety_FlagNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_Safety_FlagColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Safety_Rate 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_Safety_RateNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_Safety_RateColumn);
+            }
+
+            /// <summary>
+            ///将 RP_Safety_Rate 设置为 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRP_Safety_RateNull() {
+                this[this.tableT_CsPortGoodsSalePrice.RP_Safety_RateColumn] = global::System.Convert.DBNull;
+            }
+
+            /// <summary>
+            ///指示 RP_Safety_Min 是否为 Null。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRP_Safety_MinNull() {
+                return this.IsNull(this.tableT_CsPortGoodsSalePrice.RP_Safety_MinColumn);
+            }
 
             /// <summary>
             ///将 RP_Safety_Min 设置为 null 值。
