@@ -11,6 +11,8 @@ class Program {
         { "DataSetSalePriceTemplate", () => new MODEL.DataSetSalePriceTemplate() },
         { "DataSetCsPortGoodsSalePriceObreFen", () => new MODEL.DataSetCsPortGoodsSalePriceObreFen() },
         { "DataSetCustLinkmanInfo", () => new MODEL.DataSetCustLinkmanInfo() },
+        { "DataSetT_SaleProtocolPriceMainAndDetails", () => new MODEL.DataSetT_SaleProtocolPriceMainAndDetails() },
+        { "DataSetCsPortGoodsSalePrice", () => new SoftSales.MODEL.DataSetCsPortGoodsSalePrice() },
     };
 
     static int Main(string[] args) {
