@@ -11,6 +11,7 @@ class Program {
         { "DataSetSalePriceTemplate", () => new MODEL.DataSetSalePriceTemplate() },
         { "DataSetCsPortGoodsSalePriceObreFen", () => new MODEL.DataSetCsPortGoodsSalePriceObreFen() },
         { "DataSetCustLinkmanInfo", () => new MODEL.DataSetCustLinkmanInfo() },
+        { "DataSetPactQuoteInfo", () => new MODEL.DataSetPactQuoteInfo() },
         { "DataSetT_SaleProtocolPriceMainAndDetails", () => new MODEL.DataSetT_SaleProtocolPriceMainAndDetails() },
         { "DataSetCsPortGoodsSalePrice", () => new SoftSales.MODEL.DataSetCsPortGoodsSalePrice() },
     };
