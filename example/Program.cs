@@ -11,7 +11,6 @@ class Program {
         { "DataSetSalePriceTemplate", () => new MODEL.DataSetSalePriceTemplate() },
         { "DataSetCsPortGoodsSalePriceObreFen", () => new MODEL.DataSetCsPortGoodsSalePriceObreFen() },
         { "DataSetCustLinkmanInfo", () => new MODEL.DataSetCustLinkmanInfo() },
-        { "DataSetPactQuoteInfo", () => new MODEL.DataSetPactQuoteInfo() },
         { "DataSetT_SaleProtocolPriceMainAndDetails", () => new MODEL.DataSetT_SaleProtocolPriceMainAndDetails() },
         { "DataSetCsPortGoodsSalePrice", () => new SoftSales.MODEL.DataSetCsPortGoodsSalePrice() },
     };
