@@ -13,6 +13,7 @@ class Program {
         { "DataSetCustLinkmanInfo", () => new MODEL.DataSetCustLinkmanInfo() },
         { "DataSetT_SaleProtocolPriceMainAndDetails", () => new MODEL.DataSetT_SaleProtocolPriceMainAndDetails() },
         { "DataSetCsPortGoodsSalePrice", () => new SoftSales.MODEL.DataSetCsPortGoodsSalePrice() },
+        { "DataSetPactQuoteInfo", () => new MODEL.DataSetPactQuoteInfo() },
     };
 
     static int Main(string[] args) {

@@ -3,13 +3,10 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
-namespace MODEL.Tests
-{
-    public class DataSetPactQuoteInfoTests
-    {
+namespace MODEL.Tests {
+    public class DataSetPactQuoteInfoTests {
         [Fact]
-        public void EachQuoteKeepsItsOwnLinesThroughWriteXmlAndReadXml()
-        {
+        public void EachQuoteKeepsItsOwnLinesThroughWriteXmlAndReadXml() {
             var ds = new DataSetPactQuoteInfo();
             var first = ds.T_pactQuote.NewT_pactQuoteRow();
             first.RowID = 1m;
@@ -43,8 +40,7 @@ namespace MODEL.Tests
         }
 
         [Fact]
-        public void SettingALinesQuoteMovesTheLineToThatQuote()
-        {
+        public void SettingALinesQuoteMovesTheLineToThatQuote() {
             var ds = new DataSetPactQuoteInfo();
             var first = ds.T_pactQuote.NewT_pactQuoteRow();
             first.RowID = 1m;
